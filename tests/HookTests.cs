@@ -88,8 +88,8 @@ public class HookTests
                     if (parameters[i].ParameterType.GetElementType() == contextItems.GetType())
                     {
                         Assert.Same(contextItems, arguments[i]);
+                        Assert.Equal(new object[] { "ComponentName" }, ((IDictionary)arguments[i]).Keys.Cast<object>());
                         Assert.Equal("cimntcompcnfg", ((IDictionary)arguments[i])["ComponentName"]);
-                        Assert.Equal(1, ((IDictionary)arguments[i]).Count);
                     }
                 }
             }
