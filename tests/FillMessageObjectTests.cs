@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Web;
 using System.Web.SessionState;
-using cimntcompcnfg_;
 using Ramco.VW.RT.State;
 using Xunit;
 
@@ -22,34 +21,30 @@ public class FillMessageObjectTests : IDisposable
     }
 
     [Theory]
-    [InlineData(typeof(cimntcompcnfgent))]
-    [InlineData(typeof(ComponentConfigMain))]
-    [InlineData(typeof(ComponentConfigLogic))]
-    public void AddsOneMessageToTheSessionsMessageObject(Type hookClass)
+    [MemberData(nameof(HookTests.HookClasses), MemberType = typeof(HookTests))]
+    public void AddsOneMessageToTheSessionsMessageObject(object hooks)
     {
         StartSession();
         var sessionManager = new SessionManager();
         HttpContext.Current.Session["SessionManager"] = sessionManager;
 
-        FillMessageObject(hookClass);
+        FillMessageObject(hooks);
 
         string[] message = Assert.Single(sessionManager.MessageObject.Messages);
         Assert.Equal(new[] { "ILBO0009", "Service failed", "PerformTask()", "", "5" }, message);
     }
 
     [Theory]
-    [InlineData(typeof(cimntcompcnfgent))]
-    [InlineData(typeof(ComponentConfigMain))]
-    [InlineData(typeof(ComponentConfigLogic))]
-    public void ReturnsWithoutAHttpContextOrASessionManager(Type hookClass)
+    [MemberData(nameof(HookTests.HookClasses), MemberType = typeof(HookTests))]
+    public void ReturnsWithoutAHttpContextOrASessionManager(object hooks)
     {
-        FillMessageObject(hookClass);
+        FillMessageObject(hooks);
         StartSession();
-        FillMessageObject(hookClass);
+        FillMessageObject(hooks);
     }
 
-    static void FillMessageObject(Type hookClass)
+    static void FillMessageObject(object hooks)
     {
-        hookClass.GetMethod("FillMessageObject").Invoke(Activator.CreateInstance(hookClass), new object[] { "PerformTask()", "ILBO0009", "Service failed" });
+        hooks.GetType().GetMethod("FillMessageObject").Invoke(hooks, new object[] { "PerformTask()", "ILBO0009", "Service failed" });
     }
 }

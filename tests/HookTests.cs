@@ -15,13 +15,14 @@ public class HookTests
 {
     static readonly XmlNode ScreenData = new XmlDocument().CreateElement("screen");
 
+    /// <summary>The three hook classes, each created with new as the runtime loads it.</summary>
+    public static TheoryData<object> HookClasses => new TheoryData<object> { new cimntcompcnfgent(), new ComponentConfigMain(), new ComponentConfigLogic() };
+
     [Theory]
-    [InlineData(typeof(cimntcompcnfgent))]
-    [InlineData(typeof(ComponentConfigMain))]
-    [InlineData(typeof(ComponentConfigLogic))]
-    public void IlboEntryPointsAnswerNeutrally(Type hookClass)
+    [MemberData(nameof(HookClasses))]
+    public void IlboEntryPointsAnswerNeutrally(object hooks)
     {
-        var ilbo = (IILBO)Activator.CreateInstance(hookClass);
+        var ilbo = (IILBO)hooks;
         Assert.Null(ilbo.GetControl("btnSave"));
         Assert.Equal("", ilbo.GetDataItem("lnkMain", "componentname", 1));
         Assert.Equal(1, ilbo.GetDataItemInstances("lnkMain", "componentname"));
@@ -41,24 +42,20 @@ public class HookTests
     }
 
     [Theory]
-    [InlineData(typeof(cimntcompcnfgent))]
-    [InlineData(typeof(ComponentConfigMain))]
-    [InlineData(typeof(ComponentConfigLogic))]
-    public void ContextAnswersTrueForAnyName(Type hookClass)
+    [MemberData(nameof(HookClasses))]
+    public void ContextAnswersTrueForAnyName(object hooks)
     {
-        var context = (IContext)Activator.CreateInstance(hookClass);
+        var context = (IContext)hooks;
         Assert.Equal(true, context.GetContextValue("ComponentName"));
         Assert.Equal(true, context.GetContextValue(""));
         context.SetContextValue("ComponentName", null);
     }
 
     [Theory]
-    [InlineData(typeof(cimntcompcnfgent))]
-    [InlineData(typeof(ComponentConfigMain))]
-    [InlineData(typeof(ComponentConfigLogic))]
-    public void EventHooksCalledByNameAnswerNeutrallyAndLeaveTheContextItems(Type hookClass)
+    [MemberData(nameof(HookClasses))]
+    public void EventHooksCalledByNameAnswerNeutrallyAndLeaveTheContextItems(object hooks)
     {
-        object hooks = Activator.CreateInstance(hookClass);
+        Type hookClass = hooks.GetType();
         var interfaceMembers = new HashSet<MethodInfo>(hookClass.GetInterfaces().SelectMany(i => hookClass.GetInterfaceMap(i).TargetMethods));
         var hookNames = hookClass.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
             .Where(m => m.Name.Contains("_") && !interfaceMembers.Contains(m)).Select(m => m.Name).Distinct().ToList();
@@ -113,12 +110,10 @@ public class HookTests
     }
 
     [Theory]
-    [InlineData(typeof(cimntcompcnfgent))]
-    [InlineData(typeof(ComponentConfigMain))]
-    [InlineData(typeof(ComponentConfigLogic))]
-    public void CallOutHooksAnswerTrue(Type hookClass)
+    [MemberData(nameof(HookClasses))]
+    public void CallOutHooksAnswerTrue(object hooks)
     {
-        var callOut = (IIlboCallOut)Activator.CreateInstance(hookClass);
+        var callOut = (IIlboCallOut)hooks;
         var contextItems = new Dictionary<string, object>();
         IContext context = (IContext)callOut;
         ISessionManager manager = new SessionManager();
