@@ -43,9 +43,7 @@ namespace cimntcompcnfg_
             {
                 // An empty string is returned for every link, item and instance. No data item is
                 // ever resolved here.
-                string sDataItem = "";
-
-                return sDataItem;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1976,14 +1974,12 @@ public void FillMessageObject(string sMethod, string sErrNumber, string sErrMess
         {
             // The asynchronous callout hooks have no try/catch. Anything thrown here propagates
             // without a session message.
-            bool bResult = true;
-            return bResult;
+            return true;
         }
 
         public bool BeginPerformTask_End(System.AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
-            bool bResult = true;
-            return bResult;
+            return true;
         }
 
         public bool EndPerformTask_Start(IAsyncResult ar)
@@ -2001,14 +1997,12 @@ public void FillMessageObject(string sMethod, string sErrNumber, string sErrMess
 
         public bool BeginPerformTask_After_Context(System.AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bResult = true;
-            return bResult;
+            return true;
         }
 
         public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool bResult = true;
-           return bResult;
+            return true;
         }
 
 
@@ -2029,10 +2023,7 @@ public void FillMessageObject(string sMethod, string sErrNumber, string sErrMess
 
         public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            // The initial false is overwritten at once, so this error hook always returns true.
-            bool bResult = false;
-            bResult = true;
-            return bResult;
+            return true;
         }
 
 
