@@ -3026,7 +3026,7 @@ namespace cimntcompcnfg_
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
                 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
         }
