@@ -171,10 +171,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess1)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("ep_ui_prf : PreProcess1()","ILBO0011",sysExcepPreProcess1.Message);
+				throw new Exception(sysExcepPreProcess1.Message, sysExcepPreProcess1);
 			}
 		}
 
@@ -188,10 +188,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess2()","ILBO0012",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("ep_ui_prf : PreProcess2()","ILBO0012",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 		
@@ -205,10 +205,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("ep_ui_prf : PreProcess3()","ILBO0013",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("ep_ui_prf : PreProcess3()","ILBO0013",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 
@@ -220,10 +220,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepResetControls)
 			{
-				FillMessageObject("ep_ui_prf : ResetControls()","ILBO0002",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("ep_ui_prf : ResetControls()","ILBO0002",sysExcepResetControls.Message);
+				throw new Exception(sysExcepResetControls.Message, sysExcepResetControls);
 			}
 		}
 		/// <summary>
@@ -236,10 +236,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetScreenData)
 			{
-				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepGetScreenData.Message);
+				throw new Exception(sysExcepGetScreenData.Message, sysExcepGetScreenData);
 			}
 		}
 
@@ -254,10 +254,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetTaskData)
 			{
-				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )","ILBO0017",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )","ILBO0017",sysExcepGetTaskData.Message);
+				throw new Exception(sysExcepGetTaskData.Message, sysExcepGetTaskData);
 			}
 		}
 
@@ -272,10 +272,10 @@ namespace cimntcompcnfg_
 			{
 				return "";
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetDisplayURL)
 			{
-				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \""+sTabName+"\")","ILBO0018",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \""+sTabName+"\")","ILBO0018",sysExcepGetDisplayURL.Message);
+				throw new Exception(sysExcepGetDisplayURL.Message, sysExcepGetDisplayURL);
 			}
 		}
 
@@ -289,12 +289,12 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepSetContextValue)
 			{
 				// sContextValue is joined into the text through string concatenation, so a null
 				// value shows as empty and any other object shows through its ToString.
-				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepSetContextValue.Message);
+				throw new Exception(sysExcepSetContextValue.Message, sysExcepSetContextValue);
 			}
 		}
 
@@ -311,10 +311,10 @@ namespace cimntcompcnfg_
 				// event hooks below return null instead.
 				return true;
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepGetContextValue)
 			{
-				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetContextValue.Message);
+				throw new Exception(sysExcepGetContextValue.Message, sysExcepGetContextValue);
 			}
 		}
 		#endregion IILBO
@@ -639,10 +639,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepResetControls)
+			catch(System.Exception sysExcepAddViewInfo)
 			{
-				FillMessageObject("cimntcompcnfgmain : AddViewInfo()","ILBO0003",sysExcepResetControls.Message);
-				throw new Exception(sysExcepResetControls.Message, sysExcepResetControls);
+				FillMessageObject("cimntcompcnfgmain : AddViewInfo()","ILBO0003",sysExcepAddViewInfo.Message);
+				throw new Exception(sysExcepAddViewInfo.Message, sysExcepAddViewInfo);
 			}
 		}
 
@@ -651,10 +651,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepResetControls)
+			catch(System.Exception sysExcepAddViewInfo)
 			{
-				FillMessageObject("cimntcompcnfgmain : AddViewInfo()","ILBO0003",sysExcepResetControls.Message);
-				throw new Exception(sysExcepResetControls.Message, sysExcepResetControls);
+				FillMessageObject("cimntcompcnfgmain : AddViewInfo()","ILBO0003",sysExcepAddViewInfo.Message);
+				throw new Exception(sysExcepAddViewInfo.Message, sysExcepAddViewInfo);
 			}
 		}
 
@@ -663,10 +663,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepResetControls)
+			catch(System.Exception sysExcepAddViewInfo)
 			{
-				FillMessageObject("cimntcompcnfgmain : AddViewInfo()","ILBO0003",sysExcepResetControls.Message);
-				throw new Exception(sysExcepResetControls.Message, sysExcepResetControls);
+				FillMessageObject("cimntcompcnfgmain : AddViewInfo()","ILBO0003",sysExcepAddViewInfo.Message);
+				throw new Exception(sysExcepAddViewInfo.Message, sysExcepAddViewInfo);
 			}
 		}
 
@@ -675,10 +675,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepResetControls)
+			catch(System.Exception sysExcepAddViewInfo)
 			{
-				FillMessageObject("cimntcompcnfgmain : AddViewInfo()","ILBO0003",sysExcepResetControls.Message);
-				throw new Exception(sysExcepResetControls.Message, sysExcepResetControls);
+				FillMessageObject("cimntcompcnfgmain : AddViewInfo()","ILBO0003",sysExcepAddViewInfo.Message);
+				throw new Exception(sysExcepAddViewInfo.Message, sysExcepAddViewInfo);
 			}
 		}
 		
@@ -1335,10 +1335,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess1)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess1.Message);
+				throw new Exception(sysExcepPreProcess1.Message, sysExcepPreProcess1);
 			}
 		}
 
@@ -1348,10 +1348,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess1)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess1.Message);
+				throw new Exception(sysExcepPreProcess1.Message, sysExcepPreProcess1);
 			}
 		}
 
@@ -1361,10 +1361,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess1)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess1.Message);
+				throw new Exception(sysExcepPreProcess1.Message, sysExcepPreProcess1);
 			}
 		}
 
@@ -1374,10 +1374,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess1)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess1.Message);
+				throw new Exception(sysExcepPreProcess1.Message, sysExcepPreProcess1);
 			}
 		}
 
@@ -1387,10 +1387,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess1)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess1.Message);
+				throw new Exception(sysExcepPreProcess1.Message, sysExcepPreProcess1);
 			}
 		}
 
@@ -1400,10 +1400,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess1)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess1.Message);
+				throw new Exception(sysExcepPreProcess1.Message, sysExcepPreProcess1);
 			}
 		}
 
@@ -1413,10 +1413,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 
@@ -1426,10 +1426,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 		
@@ -1443,10 +1443,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 
@@ -1456,10 +1456,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 		public bool PreProcess2_End(ref Dictionary<string, object> htContextItems)
@@ -1468,10 +1468,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 
@@ -1481,10 +1481,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 
@@ -1494,10 +1494,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 
@@ -1507,10 +1507,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess2)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess2()","ILBO0012",sysExcepPreProcess2.Message);
+				throw new Exception(sysExcepPreProcess2.Message, sysExcepPreProcess2);
 			}
 		}
 
@@ -1520,10 +1520,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 
@@ -1533,10 +1533,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 
@@ -1550,10 +1550,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 
@@ -1563,10 +1563,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess1()","ILBO0011",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 
@@ -1576,10 +1576,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 
@@ -1589,10 +1589,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 
@@ -1602,10 +1602,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 
@@ -1615,10 +1615,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepGetDataItemInstances)
+			catch(System.Exception sysExcepPreProcess3)
 			{
-				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepGetDataItemInstances.Message);
-				throw new Exception(sysExcepGetDataItemInstances.Message, sysExcepGetDataItemInstances);
+				FillMessageObject("cimntcompcnfgmain : PreProcess3()","ILBO0013",sysExcepPreProcess3.Message);
+				throw new Exception(sysExcepPreProcess3.Message, sysExcepPreProcess3);
 			}
 		}
 		
@@ -1631,10 +1631,10 @@ namespace cimntcompcnfg_
 			{
 				return null;
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepGetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetContextValue.Message);
+				throw new Exception(sysExcepGetContextValue.Message, sysExcepGetContextValue);
 			}
 		}
 
@@ -1644,10 +1644,10 @@ namespace cimntcompcnfg_
 			{
 				return null;
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepGetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetContextValue.Message);
+				throw new Exception(sysExcepGetContextValue.Message, sysExcepGetContextValue);
 			}
 		}
 
@@ -1657,10 +1657,10 @@ namespace cimntcompcnfg_
 			{
 				return null;
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepGetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetContextValue.Message);
+				throw new Exception(sysExcepGetContextValue.Message, sysExcepGetContextValue);
 			}
 		}
 
@@ -1670,10 +1670,10 @@ namespace cimntcompcnfg_
 			{
 				return null;
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepGetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetContextValue.Message);
+				throw new Exception(sysExcepGetContextValue.Message, sysExcepGetContextValue);
 			}
 		}
 
@@ -1683,10 +1683,10 @@ namespace cimntcompcnfg_
 			{
 				return null;
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepGetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetContextValue.Message);
+				throw new Exception(sysExcepGetContextValue.Message, sysExcepGetContextValue);
 			}
 		}
 		public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref System.Exception ex)
@@ -1695,10 +1695,10 @@ namespace cimntcompcnfg_
 			{
 				return null;
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepGetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : GetContextValue(sContextName = \""+sContextName+"\")","ILBO0014",sysExcepGetContextValue.Message);
+				throw new Exception(sysExcepGetContextValue.Message, sysExcepGetContextValue);
 			}
 		}
 
@@ -1707,10 +1707,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepSetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepSetContextValue.Message);
+				throw new Exception(sysExcepSetContextValue.Message, sysExcepSetContextValue);
 			}
 		}
 
@@ -1719,10 +1719,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepSetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepSetContextValue.Message);
+				throw new Exception(sysExcepSetContextValue.Message, sysExcepSetContextValue);
 			}
 		}
 
@@ -1731,10 +1731,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepSetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepSetContextValue.Message);
+				throw new Exception(sysExcepSetContextValue.Message, sysExcepSetContextValue);
 			}
 		}
 
@@ -1743,10 +1743,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepSetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepSetContextValue.Message);
+				throw new Exception(sysExcepSetContextValue.Message, sysExcepSetContextValue);
 			}
 		}
 		
@@ -1755,10 +1755,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepSetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepSetContextValue.Message);
+				throw new Exception(sysExcepSetContextValue.Message, sysExcepSetContextValue);
 			}
 		}
 		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref System.Exception ex)
@@ -1766,10 +1766,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepGetVariable)
+			catch(System.Exception sysExcepSetContextValue)
 			{
-				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepGetVariable.Message);
-				throw new Exception(sysExcepGetVariable.Message, sysExcepGetVariable);
+				FillMessageObject("cimntcompcnfgmain : SetContextValue(sContextName = \""+sContextName+"\", sContextValue = "+sContextValue+")","ILBO0015",sysExcepSetContextValue.Message);
+				throw new Exception(sysExcepSetContextValue.Message, sysExcepSetContextValue);
 			}
 		}
 
@@ -1778,10 +1778,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetScreenData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepGetScreenData.Message);
+				throw new Exception(sysExcepGetScreenData.Message, sysExcepGetScreenData);
 			}
 		}
 
@@ -1790,10 +1790,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetScreenData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepGetScreenData.Message);
+				throw new Exception(sysExcepGetScreenData.Message, sysExcepGetScreenData);
 			}
 		}
 
@@ -1802,10 +1802,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetScreenData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepGetScreenData.Message);
+				throw new Exception(sysExcepGetScreenData.Message, sysExcepGetScreenData);
 			}
 		}
 
@@ -1814,10 +1814,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetScreenData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepGetScreenData.Message);
+				throw new Exception(sysExcepGetScreenData.Message, sysExcepGetScreenData);
 			}
 		}
 
@@ -1826,10 +1826,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetScreenData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepGetScreenData.Message);
+				throw new Exception(sysExcepGetScreenData.Message, sysExcepGetScreenData);
 			}
 		}
 
@@ -1838,10 +1838,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetScreenData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetScreenData(sTabName = \""+sTabName+"\", nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\")","ILBO0016",sysExcepGetScreenData.Message);
+				throw new Exception(sysExcepGetScreenData.Message, sysExcepGetScreenData);
 			}
 		}
 
@@ -1854,10 +1854,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetTaskData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )","ILBO0017",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )","ILBO0017",sysExcepGetTaskData.Message);
+				throw new Exception(sysExcepGetTaskData.Message, sysExcepGetTaskData);
 			}
 		}
 
@@ -1866,10 +1866,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetTaskData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )","ILBO0017",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )","ILBO0017",sysExcepGetTaskData.Message);
+				throw new Exception(sysExcepGetTaskData.Message, sysExcepGetTaskData);
 			}
 		}
 
@@ -1878,10 +1878,10 @@ namespace cimntcompcnfg_
 			try
 			{
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetTaskData)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )","ILBO0017",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetTaskData(sTabName = \""+sTabName+"\", sTaskName = \""+sTaskName+"\",  nodeScreenInfo = \""+nodeScreenInfo.OuterXml+"\" )","ILBO0017",sysExcepGetTaskData.Message);
+				throw new Exception(sysExcepGetTaskData.Message, sysExcepGetTaskData);
 			}
 		}
 
@@ -1894,10 +1894,10 @@ namespace cimntcompcnfg_
 			{
 				return "";
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetDisplayURL)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetDisplayURL(sTabName = \""+sTabName+"\")","ILBO0018",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetDisplayURL(sTabName = \""+sTabName+"\")","ILBO0018",sysExcepGetDisplayURL.Message);
+				throw new Exception(sysExcepGetDisplayURL.Message, sysExcepGetDisplayURL);
 			}
 		}
 
@@ -1907,10 +1907,10 @@ namespace cimntcompcnfg_
 			{
 				return "";
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetDisplayURL)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetDisplayURL(sTabName = \""+sTabName+"\")","ILBO0018",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetDisplayURL(sTabName = \""+sTabName+"\")","ILBO0018",sysExcepGetDisplayURL.Message);
+				throw new Exception(sysExcepGetDisplayURL.Message, sysExcepGetDisplayURL);
 			}
 		}
 
@@ -1920,10 +1920,10 @@ namespace cimntcompcnfg_
 			{
 				return "";
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepGetDisplayURL)
 			{
-				FillMessageObject("cimntcompcnfgmain : GetDisplayURL(sTabName = \""+sTabName+"\")","ILBO0018",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : GetDisplayURL(sTabName = \""+sTabName+"\")","ILBO0018",sysExcepGetDisplayURL.Message);
+				throw new Exception(sysExcepGetDisplayURL.Message, sysExcepGetDisplayURL);
 			}
 		}
 		/// <summary>
@@ -1936,10 +1936,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepExecuteService)
 			{
-				FillMessageObject("cimntcompcnfgmain : ExecuteService(sServiceName = \""+sServiceName+"\")","ILBO0019",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : ExecuteService(sServiceName = \""+sServiceName+"\")","ILBO0019",sysExcepExecuteService.Message);
+				throw new Exception(sysExcepExecuteService.Message, sysExcepExecuteService);
 			}
 		}
 
@@ -1949,10 +1949,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepExecuteService)
 			{
-				FillMessageObject("cimntcompcnfgmain : ExecuteService(sServiceName = \""+sServiceName+"\")","ILBO0019",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : ExecuteService(sServiceName = \""+sServiceName+"\")","ILBO0019",sysExcepExecuteService.Message);
+				throw new Exception(sysExcepExecuteService.Message, sysExcepExecuteService);
 			}
 		}
 
@@ -1962,10 +1962,10 @@ namespace cimntcompcnfg_
 			{
 				return true;
 			}
-			catch(System.Exception sysExcepSetDataItem)
+			catch(System.Exception sysExcepExecuteService)
 			{
-				FillMessageObject("cimntcompcnfgmain : ExecuteService(sServiceName = \""+sServiceName+"\")","ILBO0019",sysExcepSetDataItem.Message);
-				throw new Exception(sysExcepSetDataItem.Message, sysExcepSetDataItem);
+				FillMessageObject("cimntcompcnfgmain : ExecuteService(sServiceName = \""+sServiceName+"\")","ILBO0019",sysExcepExecuteService.Message);
+				throw new Exception(sysExcepExecuteService.Message, sysExcepExecuteService);
 			}
 		}
 		#endregion IILBOEvent
